@@ -1,0 +1,34 @@
+namespace Reports.Tests
+{
+    using Xunit;
+
+    public class StateTests
+    {
+        [Fact]
+        public void RestoreStateBringsBackWhatSaveStateSaved()
+        {
+            var report = new Report();
+            var bank = new object();
+            report.env = 3;
+            report.FHolding = "held";
+            report.SchemeId = 7U;
+            report.SchemeBank = bank;
+            report.Tot_DivPaid = 12.5M;
+            report.i = 1.5;
+            report.SaveState("s");
+            report.env = 4;
+            report.FHolding = "changed";
+            report.SchemeId = 8U;
+            report.SchemeBank = null;
+            report.Tot_DivPaid = 0M;
+            report.i = 0;
+            report.RestoreState("s");
+            Assert.Equal(3, report.env);
+            Assert.Equal("held", report.FHolding);
+            Assert.Equal(7U, report.SchemeId);
+            Assert.Same(bank, report.SchemeBank);
+            Assert.Equal(12.5M, report.Tot_DivPaid);
+            Assert.Equal(1.5, report.i);
+        }
+    }
+}
