@@ -1,5 +1,6 @@
 namespace Reports.Tests
 {
+    using System;
     using Xunit;
 
     public class StateTests
@@ -29,6 +30,25 @@ namespace Reports.Tests
             Assert.Same(bank, report.SchemeBank);
             Assert.Equal(12.5M, report.Tot_DivPaid);
             Assert.Equal(1.5, report.i);
+        }
+
+        [Fact]
+        public void EachRestoreTakesTheLatestSaveOfItsNameAndThrowsWhereNoneIsLeft()
+        {
+            var report = new Report();
+            foreach (var (name, id) in new[] { ("a", 1U), ("b", 2U), ("a", 3U) })
+            {
+                report.SchemeId = id;
+                report.SaveState(name);
+            }
+
+            report.RestoreState("a");
+            Assert.Equal(3U, report.SchemeId);
+            report.RestoreState("a");
+            Assert.Equal(1U, report.SchemeId);
+            report.RestoreState("b");
+            Assert.Equal(2U, report.SchemeId);
+            Assert.Throws<NullReferenceException>(() => report.RestoreState("a"));
         }
     }
 }
