@@ -14,7 +14,7 @@ namespace Stimulsoft.Report.Dictionary
 
     public class StiDialogInfo
     {
-        public StiDialogInfo(StiDateTimeType dateTimeType, string mask, bool allowUserValues, string[] keys, string[] values)
+        public StiDialogInfo(StiDateTimeType dateTimeType, string mask, bool flag, string[] keys, string[] values)
         {
         }
     }
@@ -23,7 +23,7 @@ namespace Stimulsoft.Report.Dictionary
     public class StiVariable
     {
         public StiVariable(string category, string name, string alias, string description, Type type, string value,
-            bool readOnly, StiVariableInitBy initBy, bool requestFromUser, StiDialogInfo dialogInfo, string key, bool allowUseAsSqlParameter)
+            bool readOnly, StiVariableInitBy initBy, bool requestFromUser, StiDialogInfo dialogInfo, string key, bool flag)
         {
         }
     }

@@ -28,7 +28,7 @@ namespace Stimulsoft.Base.Drawing
     public class StiBorder
     {
         public StiBorder(StiBorderSides side, Color color, double size, StiPenStyle style,
-            bool dropShadow, double shadowSize, StiSolidBrush shadowBrush, bool topmost)
+            bool shadow, double shadowSize, StiSolidBrush shadowBrush, bool flag)
         {
         }
     }
