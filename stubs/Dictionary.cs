@@ -46,7 +46,7 @@ namespace Stimulsoft.Report.Dictionary
         }
     }
 
-    /// <summary>Joins a parent source's rows to a child source's rows on equal column values.</summary>
+    /// <summary>Joins a parent source's rows to a child source's rows on equal column values; a missing value joins nothing.</summary>
     public class StiDataRelation
     {
         public StiDataRelation(string nameInSource, string name, string alias, StiDataTableSource parentSource,
@@ -67,8 +67,8 @@ namespace Stimulsoft.Report.Dictionary
 
         internal bool Joins(DataRow parent, DataRow child)
         {
-            return parent != null && child != null && this.ParentColumns.Select((column, i) =>
-                Equals(StiDataRow.Read(parent, column), StiDataRow.Read(child, this.ChildColumns[i]))).All(equal => equal);
+            return parent != null && child != null && this.ParentColumns.Select((column, i) => StiDataRow.Read(parent, column) is var key
+                && key != null && !(key is DBNull) && Equals(key, StiDataRow.Read(child, this.ChildColumns[i]))).All(equal => equal);
         }
     }
 

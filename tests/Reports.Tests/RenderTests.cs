@@ -23,12 +23,12 @@ namespace Reports.Tests
         }
 
         // Investor 1 has two transactions and a holding; investor 2 no transactions, a holding and
-        // no INV_A1; transaction 9 belongs to no investor.
+        // no INV_A1; transaction 9 belongs to no investor; neither investor 3 nor one transaction has a NO.
         private static Report RenderedReport(System.Action<Report> beforeRender = null)
         {
             var data = new DataSet();
-            Table(data, "dtM", new[] { "NO", "INV_N", "INV_A1" }, new object[] { "1", "Ann", "Street" }, new object[] { "2", "Ben", null });
-            Table(data, "dtT", new[] { "NO", "DESC" }, new object[] { "1", "buy" }, new object[] { "9", "lost" }, new object[] { "1", "sell" });
+            Table(data, "dtM", new[] { "NO", "INV_N", "INV_A1" }, new object[] { "1", "Ann", "Street" }, new object[] { "2", "Ben", null }, new object[] { null, "Cy", "Lane" });
+            Table(data, "dtT", new[] { "NO", "DESC" }, new object[] { "1", "buy" }, new object[] { "9", "lost" }, new object[] { "1", "sell" }, new object[] { null, "stray" });
             Table(data, "dtS", new[] { "NO", "NA" }, new object[] { "2", "fund B" }, new object[] { "1", "fund A" });
             var report = new Report();
             beforeRender?.Invoke(report);
@@ -55,7 +55,9 @@ namespace Reports.Tests
             Assert.Equal(new[] {
                 "Text2: Level 2", "DatadtS_NA: fund A", "DatadtS_NO: 1",
                 "DatadtM_INV_N: Ben", "DatadtM_INV_A1: " }, Lines(pages[1], shown));
-            Assert.Equal(new[] { "Text2: Level 2", "DatadtS_NA: fund B", "DatadtS_NO: 2" }, Lines(pages[2], shown));
+            Assert.Equal(new[] {
+                "Text2: Level 2", "DatadtS_NA: fund B", "DatadtS_NO: 2",
+                "DatadtM_INV_N: Cy", "DatadtM_INV_A1: Lane" }, Lines(pages[2], shown));
         }
 
         [Fact]
