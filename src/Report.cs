@@ -916,10 +916,10 @@ namespace Reports
             this.Totassets = "\"\"";
             this.SchemeBank = System.Activator.CreateInstance(typeof(object));
             this.BankData = "";
-            this.Tot_DivPaid = ((decimal)(decimal.Parse("0")));
+            this.Tot_DivPaid = decimal.Parse("0");
             this.Scheme_Trxn_Count = 0;
-            this.ClosingBalance = ((decimal)(decimal.Parse("0")));
-            this.Opening_Balance = ((decimal)(decimal.Parse("0")));
+            this.ClosingBalance = decimal.Parse("0");
+            this.Opening_Balance = decimal.Parse("0");
             this.EngineVersion = Stimulsoft.Report.Engine.StiEngineVersion.EngineV2;
             this.PreviewSettings = 268435455;
             this.ReferencedAssemblies = new string[] {
@@ -947,8 +947,8 @@ namespace Reports
             this.Page1 = new Stimulsoft.Report.Components.StiPage();
             this.Page1.Guid = "98f13d85263b442bafdf2c56233f1b47";
             this.Page1.Name = "Page1";
-            this.Page1.PageHeight = ((double)(11.0));
-            this.Page1.PageWidth = ((double)(8.5));
+            this.Page1.PageHeight = 11.0;
+            this.Page1.PageWidth = 8.5;
             this.Page1.PaperSize = System.Drawing.Printing.PaperKind.Letter;
             this.Page1.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.None, System.Drawing.Color.Black, 2, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
             this.Page1.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Transparent);
@@ -1115,7 +1115,7 @@ namespace Reports
             this.HeaderBand2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(0, 3.200000, 7.7200000000000002, 0.20000000000000001);
             this.HeaderBand2.Name = "HeaderBand2";
             this.HeaderBand2.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
-            this.HeaderBand2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(191)))), ((int)(((byte)(191)))), ((int)(((byte)(191))))));
+            this.HeaderBand2.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(255, 191, 191, 191));
             this.Text1 = new Stimulsoft.Report.Components.StiText();
             this.Text1.CanGrow = true;
             this.Text1.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(1.1000000000000001, 0, 1.5, 0.20000000000000001);
@@ -1242,7 +1242,7 @@ namespace Reports
             this.HeaderBand3.Name = "HeaderBand3";
             this.HeaderBand3.StartNewPage = true;
             this.HeaderBand3.Border = new Stimulsoft.Base.Drawing.StiBorder(Stimulsoft.Base.Drawing.StiBorderSides.All, System.Drawing.Color.Black, 1, Stimulsoft.Base.Drawing.StiPenStyle.Solid, false, 4, new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.Black), false);
-            this.HeaderBand3.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(191)))), ((int)(((byte)(191)))), ((int)(((byte)(191))))));
+            this.HeaderBand3.Brush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(255, 191, 191, 191));
             this.Text2 = new Stimulsoft.Report.Components.StiText();
             this.Text2.CanGrow = true;
             this.Text2.ClientRectangle = new Stimulsoft.Base.Drawing.RectangleD(1.1000000000000001, 0, 1.5, 0.20000000000000001);
@@ -1350,7 +1350,7 @@ namespace Reports
             this.Page1_Watermark = new Stimulsoft.Report.Components.StiWatermark();
             this.Page1_Watermark.Font = new System.Drawing.Font("Arial", 100);
             this.Page1_Watermark.Image = null;
-            this.Page1_Watermark.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(((int)(((byte)(50)))), ((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(0))))));
+            this.Page1_Watermark.TextBrush = new Stimulsoft.Base.Drawing.StiSolidBrush(System.Drawing.Color.FromArgb(50, 0, 0, 0));
             this.Report_PrinterSettings = new Stimulsoft.Report.Print.StiPrinterSettings();
             this.PrinterSettings = this.Report_PrinterSettings;
             this.Page1.Report = this;
