@@ -914,7 +914,7 @@ namespace Reports
             this.stype = "\"\"";
             this.TotalPages = 1;
             this.Totassets = "\"\"";
-            this.SchemeBank = System.Activator.CreateInstance(typeof(object));
+            this.SchemeBank = new object();
             this.BankData = "";
             this.Tot_DivPaid = decimal.Parse("0");
             this.Scheme_Trxn_Count = 0;
