@@ -112,11 +112,12 @@ namespace Stimulsoft.Report
             {
                 this.PrintBand(header);
             }
+            var details = page.Components.OfType<StiDataBand>().Where(detail => detail.MasterComponent == band).ToList();
             foreach (var row in rows)
             {
                 source.Row = row;
                 this.PrintBand(band);
-                foreach (var detail in page.Components.OfType<StiDataBand>().Where(detail => detail.MasterComponent == band).ToList())
+                foreach (var detail in details)
                 {
                     this.RenderDataBand(page, detail);
                 }
